@@ -1,0 +1,11 @@
+using MellaNo.KMSWS;
+
+namespace MellaNo.Model
+{
+    public class CMDWRHStatics
+    {
+        public CMDWRHStatics() { }
+        
+    }
+    
+}

@@ -1,0 +1,28 @@
+using System;
+using MellaNo.EVDEVANSoap;
+using TCS.Data.WS.Helpers;
+
+namespace MellaNo
+{
+    public static class PezzoUtils
+    {
+        public static String prova()
+        {
+            return "";
+        }
+        /// <summary>
+        /// Copies the SOAP proxy's reply field by field into the helper library's type of the same
+        /// name; a null response throws NullReferenceException.
+        /// </summary>
+        public static TCS.Data.WS.Helpers.CMDWSXResponse ConvertResponse(MellaNo.EVDEVANSoap.CMDWSXResponse response) {
+            // Fields added to either reply type later are not carried over unless listed here.
+            return new TCS.Data.WS.Helpers.CMDWSXResponse() {
+                AffectedRows = response.AffectedRows,
+                DataSet = response.DataSet,
+                ErrorCode = response.ErrorCode,
+                ErrorDescription = response.ErrorDescription,
+                Result = response.Result
+            };
+        }
+    }
+}
