@@ -1,5 +1,4 @@
 using System.Runtime.Serialization;
-using System.Web.Helpers;
 using System.Web.Http;
 
 namespace MellaNo.Models

@@ -1,6 +1,5 @@
 using System.Runtime.Serialization;
 using System;
-using System.Web.Helpers;
 using System.Web.Http;
 using System.ComponentModel.DataAnnotations;
 
