@@ -747,6 +747,13 @@ namespace MellaNo.EVDEVANSoap {
             // given here; that same userState is what CancelAsync uses to find this call.
             this.InvokeAsync("SpoolerUpdate", new object[0], this.SpoolerUpdateOperationCompleted, userState);
         }
+        
+        private void OnSpoolerUpdateOperationCompleted(object arg) {
+            if ((this.SpoolerUpdateCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.SpoolerUpdateCompleted(this, new SpoolerUpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
     }
 }
 

@@ -709,5 +709,29 @@ namespace MellaNo.EVDEVANSoap
         {
             this.EctTypologyGetAsync(ect_code, ect_caption, req_kxu_id, res_output, res_maxcount, res_index_last, null);
         }
+
+        public void EctTypologyGetAsync(string ect_code, string ect_caption, int req_kxu_id, bool res_output, int res_maxcount, string res_index_last, object userState)
+        {
+            if ((this.EctTypologyGetOperationCompleted == null))
+            {
+                this.EctTypologyGetOperationCompleted = new System.Threading.SendOrPostCallback(this.OnEctTypologyGetOperationCompleted);
+            }
+            this.InvokeAsync("EctTypologyGet", new object[] {
+                        ect_code,
+                        ect_caption,
+                        req_kxu_id,
+                        res_output,
+                        res_maxcount,
+                        res_index_last}, this.EctTypologyGetOperationCompleted, userState);
+        }
+
+        private void OnEctTypologyGetOperationCompleted(object arg)
+        {
+            if ((this.EctTypologyGetCompleted != null))
+            {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.EctTypologyGetCompleted(this, new EctTypologyGetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
     }
 }
