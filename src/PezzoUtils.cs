@@ -1,6 +1,6 @@
 using System;
 using MellaNo.EVDEVANSoap;
-using TCS.Data.WS.Helpers;
+using OBDAVIO.Data.WS.Helpers;
 
 namespace MellaNo
 {
@@ -14,9 +14,9 @@ namespace MellaNo
         /// Copies the SOAP proxy's reply field by field into the helper library's type of the same
         /// name; a null response throws NullReferenceException.
         /// </summary>
-        public static TCS.Data.WS.Helpers.CMDWSXResponse ConvertResponse(MellaNo.EVDEVANSoap.CMDWSXResponse response) {
+        public static OBDAVIO.Data.WS.Helpers.CMDWSXResponse ConvertResponse(this MellaNo.EVDEVANSoap.CMDWSXResponse response) {
             // Fields added to either reply type later are not carried over unless listed here.
-            return new TCS.Data.WS.Helpers.CMDWSXResponse() {
+            return new OBDAVIO.Data.WS.Helpers.CMDWSXResponse() {
                 AffectedRows = response.AffectedRows,
                 DataSet = response.DataSet,
                 ErrorCode = response.ErrorCode,

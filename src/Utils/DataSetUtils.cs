@@ -1,4 +1,4 @@
-using TCS.Data;
+using OBDAVIO.Data;
 using System;
 using System.Collections.Generic;
 using System.Data;

@@ -1,5 +1,5 @@
 using MellaNo.KMSWS;
-using TCS.Data;
+using OBDAVIO.Data;
 using System;
 using System.Collections;
 using System.Configuration;
