@@ -858,7 +858,7 @@ namespace MellaNo.Model
                 CMDWSXResponse objWSResponse;
                 using (SecureWS objWS = new SecureWS())
                 {
-                    objWSResponse = objWS.KtcCourseSet(ktc_id, ktc_ktt_id, ktc_caption, ktc_edition, ktc_module, ktc_kts_id, ktc_kco_id, ktc_ktm_id, ktc_etm_id_mask, ktc_etl_id_mask, ktc_size_day, ktc_size_hour, ktc_size_hour_theory, ktc_size_hour_practice, ktc_startdate, ktc_enddate, ktc_starttime, ktc_participants, ktc_ets_id, ktc_public, ktc_financing, ktc_notes, req_kxu_id, res_output, res_maxcount, res_index_last);
+                    objWSResponse = objWS.KtcCourseSet(ktc_id, ktc_ktt_id, ktc_caption, ktc_edition, ktc_module, ktc_kts_id, ktc_kco_id, ktc_ktm_id, ktc_etm_id_mask, ktc_etl_id_mask, ktc_size_day, ktc_size_hour, ktc_size_hour_theory, ktc_size_hour_practice, ktc_startdate, ktc_enddate, ktc_starttime, ktc_participants, ktc_ets_id, ktc_public, ktc_notes, ktc_financing, req_kxu_id, res_output, res_maxcount, res_index_last);
                 }
                 if (!objWSResponse.Result)
                 {
