@@ -29,27 +29,16 @@ namespace OBDAVIO.Data.Model
         /// </summary>
         protected bool load(Func<CMDWSXResponse> loadFunc)
         {
-            try
+            return call(loadFunc, dr =>
             {
-                CMDWSXResponse response = loadFunc();
-                if (!accepted(response))
-                    return false;
-                DataRow dr = firstRow(response);
-                if (dr == null)
+                if (dr != null)
                 {
-                    ResetData();
-                    LastError = "Nessun elemento trovato";
-                    return true;
+                    Load(dr);
+                    return;
                 }
-                Load(dr);
-                LastError = string.Empty;
-                return true;
-            }
-            catch (Exception ex)
-            {
-                LastError = ex.Message;
-                return false;
-            }
+                ResetData();
+                LastError = "Nessun elemento trovato";
+            });
         }
 
         /// <summary>
@@ -58,32 +47,34 @@ namespace OBDAVIO.Data.Model
         /// </summary>
         public bool Save()
         {
-            try
+            return call(saveEntity, dr =>
             {
-                CMDWSXResponse response = saveEntity();
-                if (!accepted(response))
-                    return false;
-                DataRow dr = firstRow(response);
                 if (dr != null)
                     Load(dr);
-                LastError = string.Empty;
-                return true;
-            }
-            catch (Exception ex)
-            {
-                LastError = ex.Message;
-                return false;
-            }
+            });
         }
 
         public bool Delete()
         {
+            return call(deleteEntity, dr => ResetData());
+        }
+
+        /// <summary>
+        /// Runs a service call and hands the first row of an accepted reply, or null, to
+        /// accepted; a failed or refused call sets LastError and answers false.
+        /// </summary>
+        private bool call(Func<CMDWSXResponse> func, Action<DataRow> accepted)
+        {
             try
             {
-                if (!accepted(deleteEntity()))
+                CMDWSXResponse response = func();
+                if (response == null || !response.Result)
+                {
+                    LastError = response == null ? "Nessuna risposta dal servizio" : response.ErrorDescription;
                     return false;
-                ResetData();
+                }
                 LastError = string.Empty;
+                accepted(firstRow(response));
                 return true;
             }
             catch (Exception ex)
@@ -91,14 +82,6 @@ namespace OBDAVIO.Data.Model
                 LastError = ex.Message;
                 return false;
             }
-        }
-
-        private bool accepted(CMDWSXResponse response)
-        {
-            if (response != null && response.Result)
-                return true;
-            LastError = response == null ? "Nessuna risposta dal servizio" : response.ErrorDescription;
-            return false;
         }
 
         private static DataRow firstRow(CMDWSXResponse response)
