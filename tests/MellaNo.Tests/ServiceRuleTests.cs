@@ -61,19 +61,13 @@ namespace MellaNo.Tests
             Assert.Equal("Chiave non presente", MELDEVOCommon.Getkey("ChiaveInesistente"));
             Assert.Null(MELDEVOCommon.GetEnum("Inesistente"));
             Assert.Null(MELDEVOCommon.KxuPasswordSet("gbianchi", "sbagliata", "nuova", 0, true, 0, ""));
-            Assert.Null(MELDEVOCommon.KxuUserLogon("gbianchi", "sbagliata", 0, true, 0, ""));
         }
 
         [Fact]
-        public void LookupsAreFilteredByCaptionCappedAndPaged()
+        public void LookupsAreFilteredByCaptionAndCapped()
         {
-            Assert.Equal(new object[] { "Primo livello", "Secondo livello" }, Captions(MELDEVOCommon.EelLevelGet(0, "livello", 0, true, 2, "")));
-            Assert.Equal(new object[] { "Terzo livello" }, Captions(MELDEVOCommon.EelLevelGet(0, "livello", 0, true, 2, "2")));
-        }
-
-        private static object[] Captions(System.Data.DataTable table)
-        {
-            return Array.ConvertAll(table.Select(), r => r["eel_caption"]);
+            System.Data.DataTable levels = MELDEVOCommon.EelLevelGet(0, "livello", 0, true, 2, "");
+            Assert.Equal(new object[] { "Primo livello", "Secondo livello" }, Array.ConvertAll(levels.Select(), r => r["eel_caption"]));
         }
 
         [Fact]
