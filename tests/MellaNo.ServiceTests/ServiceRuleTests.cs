@@ -2,7 +2,7 @@ using System;
 using MellaNo.Model;
 using Xunit;
 
-namespace MellaNo.Tests
+namespace MellaNo.ServiceTests
 {
     [Collection("StandIn")]
     public class ServiceRuleTests

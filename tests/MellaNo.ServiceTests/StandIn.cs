@@ -5,10 +5,7 @@ using System.Net;
 using System.Net.Sockets;
 using Xunit;
 
-// The service tests move the library's URL setting, and the registry tests share one key.
-[assembly: CollectionBehavior(DisableTestParallelization = true)]
-
-namespace MellaNo.Tests
+namespace MellaNo.ServiceTests
 {
     /// <summary>
     /// Starts the EVDEVAN stand-in (stubs/) on a free localhost port and points the library's

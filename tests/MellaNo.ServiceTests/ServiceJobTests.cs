@@ -8,7 +8,7 @@ using MellaNo.Model;
 using MellaNo.Models;
 using Xunit;
 
-namespace MellaNo.Tests
+namespace MellaNo.ServiceTests
 {
     [Collection("StandIn")]
     public class ServiceJobTests
