@@ -92,7 +92,7 @@ namespace MellaNo.Model
                 LastError = "Invalid username";
                 return false;
             }
-            if (!string.IsNullOrEmpty(password) && !password.Equals(Password))
+            if (string.IsNullOrEmpty(password) || !password.Equals(Password))
             {
                 ResetData();
                 LastError = "Invalid password";

@@ -203,6 +203,12 @@ namespace MellaNo.Model
         }
         public bool Load(string userCode, string password, ref string message)
         {
+            // An empty password would match any password in the service's filter.
+            if (string.IsNullOrEmpty(password))
+            {
+                message = " Credenziali non riconosciute";
+                return false;
+            }
             DataTable tbParametri = MELDEVOCommon.UserGet(0, userCode, String.Empty, String.Empty, 0, password, String.Empty, String.Empty, String.Empty, 
                 String.Empty, String.Empty, String.Empty, String.Empty, String.Empty, String.Empty, String.Empty, String.Empty, String.Empty, DateTime.MinValue, 
                 DateTime.MinValue, String.Empty, String.Empty, String.Empty, 0, 0, 0, -1, String.Empty, String.Empty, String.Empty, String.Empty, -1, -1, -1);

@@ -15,7 +15,7 @@ namespace MellaNo.ServiceTests
         }
 
         [Fact]
-        public void OperatorLoginRefusesAnUnknownNameAndAWrongPassword()
+        public void OperatorLoginRefusesAnUnknownNameAndAWrongOrEmptyPassword()
         {
             var unknown = new CMDDATOperator();
             Assert.False(unknown.Load("nessuno", "x"));
@@ -25,13 +25,21 @@ namespace MellaNo.ServiceTests
             Assert.False(wrong.Load("admin", "sbagliata"));
             Assert.Equal("Invalid password", wrong.LastError);
             Assert.Equal(string.Empty, wrong.UserName);
+
+            var empty = new CMDDATOperator();
+            Assert.False(empty.Load("admin", string.Empty));
+            Assert.Equal("Invalid password", empty.LastError);
         }
 
         [Fact]
-        public void PortalUserLoginThatMatchesNobodyIsRefused()
+        public void PortalUserLoginThatMatchesNobodyOrHasNoPasswordIsRefused()
         {
             string message = string.Empty;
             Assert.False(new CMDDATUser().Load("RSSMRA80A01H501U", "sbagliata", ref message));
+            Assert.Equal(" Credenziali non riconosciute", message);
+
+            message = string.Empty;
+            Assert.False(new CMDDATUser().Load("RSSMRA80A01H501U", string.Empty, ref message));
             Assert.Equal(" Credenziali non riconosciute", message);
         }
 
