@@ -13,17 +13,22 @@ namespace MellaNo.Models
     {
     }
     /// <summary>
-    /// No property has DataMember, so with DataContract set the serializer writes none of these
-    /// fields.
+    /// With DataContract set, the serializer writes only the properties marked DataMember.
     /// </summary>
     [DataContract(Namespace = "")]
     public class LogonParam
     {
+        [DataMember]
         public string kxu_uid_code { get; set; }
+        [DataMember]
         public string kxu_password { get; set; }
+        [DataMember]
         public Int32 req_kxu_id { get; set; }
+        [DataMember]
         public bool res_output { get; set; }
+        [DataMember]
         public Int32 res_maxcount { get; set; }
+        [DataMember]
         public string res_index { get; set; }
     }
 }
