@@ -58,8 +58,8 @@ namespace MellaNo.Utils
         }
 
         /// <summary>
-        /// Rows count as equal when their summed column hashes match, so two different rows can
-        /// still compare equal if their sums collide.
+        /// Rows count as equal when their combined column hashes match, so two different rows can
+        /// still compare equal if their hashes collide.
         /// </summary>
         public class DataRowHashEqualityComparer : IEqualityComparer<DataRow>
         {
@@ -108,8 +108,9 @@ namespace MellaNo.Utils
             }
 
             /// <summary>
-            /// Each listed column must exist in the row, or the indexer throws. DBNull columns add
-            /// nothing, so a null value and a missing value hash alike.
+            /// Each listed column must exist in the row, or the indexer throws. Each column first
+            /// shifts the hash and marks whether its value is DBNull, so the column order counts and
+            /// a null value does not hash like a zero.
             /// </summary>
             private int getHashCode(DataRow dr, IDictionary<string, Type> dcList)
             {
@@ -117,6 +118,7 @@ namespace MellaNo.Utils
                 foreach (KeyValuePair<string, Type> col in dcList)
                 {
                     object val = dr[col.Key];
+                    result = unchecked((result * 31 + (val == DBNull.Value ? 0 : 1)) * 31);
                     if (val != DBNull.Value)
                     {
                         // Dates are parsed from their text form. With a format set, only the
@@ -137,8 +139,8 @@ namespace MellaNo.Utils
                             result += val.GetHashCode();
                     }
                 }
-                // The sum is unchecked and may wrap on overflow. Since addition ignores order,
-                // rows with the same values in swapped columns give the same hash.
+                // The hash is unchecked and may wrap on overflow. Since each column shifts what
+                // came before, rows with the same values in swapped columns hash apart.
                 return result;
             }
             #endregion

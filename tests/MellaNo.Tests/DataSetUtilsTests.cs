@@ -31,6 +31,19 @@ namespace MellaNo.Tests
             Assert.Equal(new[] { "Id", "Name" }, DataSetUtils.IntersectColumns(before, after, DataSetUtils.DataColumnsIntersectionType.LinqIntersectMethod).Select(c => c.ColumnName));
         }
 
+        [Fact]
+        public void CompareRowsTellsSwappedValuesAndNullFromZero()
+        {
+            DataTable before = Table("T", "A#", "B#");
+            before.Rows.Add(1, 2);
+            before.Rows.Add(0, 5);
+            DataTable after = Table("T", "A#", "B#");
+            after.Rows.Add(2, 1);
+            after.Rows.Add(DBNull.Value, 5);
+
+            Assert.Equal(2, DataSetUtils.CompareRows(before, after).Count());
+        }
+
         private static DataSet ToUpdate(string deletedOn)
         {
             var ds = new DataSet();
