@@ -26,8 +26,9 @@ namespace MellaNo.Utils
         #region Format functions
         public static string fstrGetCompatileMessage(string MessaggioOrignale)
         {
-            // Escapes quotes and line breaks so the text fits inside a single-quoted script string
-            // literal. Backslashes are not escaped.
+            // Escapes backslashes, quotes and line breaks so the text fits inside a single-quoted
+            // script string literal. Backslashes go first, so the ones added next stay single.
+            MessaggioOrignale = MessaggioOrignale.Replace("\\", "\\\\");
             MessaggioOrignale = MessaggioOrignale.Replace("'", "\\'");
             MessaggioOrignale = MessaggioOrignale.Replace("\r", "\\r");
             MessaggioOrignale = MessaggioOrignale.Replace("\n", "\\n");
@@ -114,9 +115,10 @@ namespace MellaNo.Utils
                 DataRow newRow = newTable.NewRow();
                 for (int n = 0; n < columnNamesCount; n++)
                 {
-                    // Values are joined with no separator, so ("ab","c") and ("a","bc") produce
-                    // the same key, and only the first of them is kept.
-                    hashKeyBuilder.Append(dr[pColumnNames[n]].ToString());
+                    // Each value is preceded by its length, and a DBNull by -1, so ("ab","c") and
+                    // ("a","bc"), or a null and an empty string, produce different keys.
+                    object value = dr[pColumnNames[n]];
+                    hashKeyBuilder.Append(value == DBNull.Value ? -1 : value.ToString().Length).Append(':').Append(value);
                     newRow[pColumnNames[n]] = dr[pColumnNames[n]];
                 } //for: n
 

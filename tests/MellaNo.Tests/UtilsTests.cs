@@ -38,9 +38,23 @@ namespace MellaNo.Tests
         }
 
         [Fact]
-        public void CompatibleMessageEscapesQuotesAndLineBreaks()
+        public void SelectDistinctOnSeveralFieldsKeepsRowsWhoseValuesOnlyJoinAlike()
+        {
+            var table = new DataTable();
+            table.Columns.Add("A", typeof(string));
+            table.Columns.Add("B", typeof(string));
+            table.Rows.Add("ab", "c");
+            table.Rows.Add("a", "bc");
+            table.Rows.Add(DBNull.Value, "c");
+            table.Rows.Add("", "c");
+            Assert.Equal(4, Utils.Utils.SelectDistinct(table, new[] { "A", "B" }).Rows.Count);
+        }
+
+        [Fact]
+        public void CompatibleMessageEscapesQuotesLineBreaksAndBackslashes()
         {
             Assert.Equal("l\\'ora\\r\\nfine", Utils.Utils.fstrGetCompatileMessage("l'ora\r\nfine"));
+            Assert.Equal("C:\\\\temp\\\\ e \\\\\\'", Utils.Utils.fstrGetCompatileMessage("C:\\temp\\ e \\'"));
         }
 
         [Fact]
