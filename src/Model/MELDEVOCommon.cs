@@ -338,6 +338,9 @@ namespace MellaNo.Model
 
                 // Cerco la quantità di caratteri
                 string[] arrString = regExTag.Split(stringValue);
+                // Each text run after the first starts where the tag before it ends.
+                MatchCollection arrTag = regExTag.Matches(stringValue);
+                int runIndex = 0;
                 // Collects only visible text, so its length is the number of visible characters
                 // consumed so far.
                 string tempString = "";
@@ -350,17 +353,16 @@ namespace MellaNo.Model
                     // exists.
                     if (tempString.Length < length && tempString.Length + aString.Length >= length)
                     {
-                        // Maps the visible position back to a raw index. The search starts at the
-                        // visible count because tags only add characters before the run, so the
-                        // run cannot begin earlier. Example: "<b>Hello</b> world", length 7. The
-                        // run " world" is found at index 12, plus 2 characters, so the cut is 14
-                        // and the result is "<b>Hello</b> w". IndexOf finds the first occurrence
-                        // from that point, so identical text inside an earlier tag could match
-                        // first.
-                        numOfChars = stringValue.IndexOf(aString, tempString.Length) + aString.Substring(0, length - tempString.Length).Length;
+                        // Maps the visible position back to a raw index: the run's start, taken
+                        // from the end of the tag before it. Example: "<b>Hello</b> world",
+                        // length 7. The run " world" starts at index 12, plus 2 characters, so the
+                        // cut is 14 and the result is "<b>Hello</b> w...".
+                        int runStart = runIndex == 0 ? 0 : arrTag[runIndex - 1].Index + arrTag[runIndex - 1].Length;
+                        numOfChars = runStart + aString.Substring(0, length - tempString.Length).Length;
                         break;
                     }
                     tempString += aString;
+                    runIndex++;
                 }
 
                 // Test per non tagliare dentro un TAG apertura
@@ -383,11 +385,17 @@ namespace MellaNo.Model
 
                 // Creo array di tag di chiusura
                 List<string> arrCloseTag = new List<string>();
+                string[] arrVoidTag = { "area", "base", "br", "col", "embed", "hr", "img", "input", "link", "meta", "source", "track", "wbr" };
                 // Builds one closing tag for each opening tag, in the order the opening tags
-                // appear.
+                // appear. Void and self-closing tags, such as "<br>" or "<img src='x' />", are
+                // never closed.
                 foreach (var t in resAperturaTAG)
                 {
                     string tagName = regExGetTagName.Match(t.ToString()).Value;
+                    if (t.ToString().EndsWith("/>") || Array.IndexOf(arrVoidTag, tagName.Trim('<', '>').ToLowerInvariant()) >= 0)
+                    {
+                        continue;
+                    }
                     tagName = "</" + tagName.Substring(1, tagName.Length - 1);
                     // A tag without attributes, such as "<b>", already yields "</b>" including the
                     // '>'. Only tags with attributes need it added.
@@ -405,12 +413,17 @@ namespace MellaNo.Model
                     // does not cancel "<b>".
                     arrCloseTag.Remove(t.Value);
                 }
+                // When no tag is left open, the ellipsis simply ends the string, as in the
+                // "<b>Hello</b> w..." example.
+                if (arrCloseTag.Count == 0)
+                {
+                    ris = ris + "...";
+                }
                 // Unico array di tag di chiusura
                 for (int x = arrCloseTag.Count - 1; x >= 0; x--)
                 {
                     // The ellipsis goes just before the last closing tag, the outermost one, so it
-                    // stays inside the outer element. When no tag is left open, no ellipsis is
-                    // added at all, as in the "<b>Hello</b> w" example.
+                    // stays inside the outer element.
                     if (x == 0)
                     {
                         ris = ris + "...";

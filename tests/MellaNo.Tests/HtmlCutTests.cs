@@ -8,7 +8,7 @@ namespace MellaNo.Tests
         [Fact]
         public void CutsVisibleTextAndKeepsClosedTags()
         {
-            Assert.Equal("<b>Hello</b> w", MELDEVOCommon.CutStringToCharsNum("<b>Hello</b> world", 7));
+            Assert.Equal("<b>Hello</b> w...", MELDEVOCommon.CutStringToCharsNum("<b>Hello</b> world", 7));
         }
 
         [Fact]
@@ -18,9 +18,9 @@ namespace MellaNo.Tests
         }
 
         [Fact]
-        public void CutInsideATagMovesPastTheTag()
+        public void TextAlsoInsideATagIsCutInTheRunItself()
         {
-            Assert.Equal("<a title='xyz'>...</a>", MELDEVOCommon.CutStringToCharsNum("<a title='xyz'>xyz</a>", 2));
+            Assert.Equal("<a title='xyz'>xy...</a>", MELDEVOCommon.CutStringToCharsNum("<a title='xyz'>xyz</a>", 2));
         }
 
         [Fact]
