@@ -398,6 +398,7 @@ namespace MellaNo.Model
                     srk.Close();
                     return false;
                 }
+                srk.Close();
                 // A value stored with another registry kind, such as a string, makes this cast
                 // throw; the catch then reports it as missing, so the caller falls back to its
                 // default.
@@ -433,6 +434,7 @@ namespace MellaNo.Model
                     srk.Close();
                     return false;
                 }
+                srk.Close();
                 // A value of another kind, such as a DWORD, makes this cast throw and is treated
                 // as missing, so the getter returns its default rather than the stored value.
                 keyValue = (string)value;
