@@ -296,20 +296,19 @@ namespace MellaNo.Utils
             {
                 // A DBNull value turns into an empty string, so its position shows as an empty gap
                 // between separators.
-                result += separator + dr[i];
+                result += (i > 0 ? separator : string.Empty) + dr[i];
             }
 
-            // Trim removes any of the separator's characters at both ends, not the separator as a
-            // whole. With " - ", a value that itself begins or ends in '-' or a space is trimmed
-            // too.
-            return result.Trim(separator.ToCharArray());
+            return result;
         }
         public static string SerializeDataTableToString(DataTable table, string tableName)
         {
             using (System.IO.StringWriter writer = new System.IO.StringWriter())
             {
                 // The schema is written along with the data so the types can be read back. The
-                // tableName argument is not used.
+                // tableName argument names a table that has no name, which the schema needs.
+                if (string.IsNullOrEmpty(table.TableName))
+                    table.TableName = tableName;
                 table.WriteXml(writer, XmlWriteMode.WriteSchema, false);
                 return writer.ToString();
             }
@@ -380,8 +379,8 @@ namespace MellaNo.Utils
                             if((dtImport_Table = dsToImport.Tables[importTableName]) == null) //è una tabella 1 a molti sotto la principale e non è stata physicamente importata...
                             { //Il check dovrebbe essere sempre fatto sulla proprietà parentTable delle tabelle...
                                 // Missing tables whose name contains "_Tipo" are not reported as
-                                // missing.
-                                if (!dtToUpdate_Table.TableName.Contains("_Tipo")) //Se non presenta la stringa tipo...
+                                // missing, and each other one is reported once for all main rows.
+                                if (!dtToUpdate_Table.TableName.Contains("_Tipo") && !(", " + missingTable).Contains(", " + dtToUpdate_Table.TableName + ", ")) //Se non presenta la stringa tipo...
                                     missingTable += dtToUpdate_Table.TableName + ", "; //Se non presenta la stringa tipo, il suffisso alla tabella principale non porta a nulla, in quanto non sarà in nessun caso un lookup...
                             }
                             else 

@@ -120,11 +120,11 @@ namespace MellaNo.Tests
         }
 
         [Fact]
-        public void SerializeValuesLeavesGapsForNullsAndTrimsSeparatorCharacters()
+        public void SerializeValuesLeavesGapsForNullsAndKeepsValueCharacters()
         {
             DataTable table = Table("T", "A", "B", "C");
             table.Rows.Add("-a", DBNull.Value, "b");
-            Assert.Equal("a -  - b", DataSetUtils.SerializeValues(table.Rows[0]));
+            Assert.Equal("-a -  - b", DataSetUtils.SerializeValues(table.Rows[0]));
             Assert.Contains("<xs:schema", DataSetUtils.SerializeDataTableToString(table, "ignored"));
         }
 
