@@ -85,12 +85,9 @@ namespace MellaNo.Utils
             /// <summary>
             /// Equality is only a hash comparison, so rows are never compared value by value.
             /// </summary>
-            public bool Equals(DataRow dc1, DataRow dc2)
+            public bool Equals(DataRow dr1, DataRow dr2)
             {
-                int intA = GetHashCode(dc1);
-                int intB = GetHashCode(dc2);
-
-                return intA == intB;
+                return GetHashCode(dr1) == GetHashCode(dr2);
             }
             /// <summary>
             /// Since Equals and GetHashCode in the DataRow class  compare every column, we need to redefine this function.
@@ -440,16 +437,16 @@ namespace MellaNo.Utils
             IEnumerable<DataColumn> dcIntersection = dtToUpdate.Columns.Cast<DataColumn>().Intersect(dtToImport.Columns.Cast<DataColumn>(), new DataColumnNameEqualityComparer());
             foreach (DataRow drImport in dtToImport.Rows.Cast<DataRow>())
             {
-                string drImportl_compareValue = drImport[dt_compareColumnName] as string;
+                string drImport_compareValue = drImport[dt_compareColumnName] as string;
 
                 //Verifico se ha in comune la colonna dt_compareColumnName nell'ovverride: DBUpdater o dell'xml da mappare sulla tabella dsToUpdate.dtToUpdate_Main
-                DataRow drDb = dtToUpdate.Rows.Cast<DataRow>().FirstOrDefault(dr => String.Equals(dr[dt_compareColumnName] as string, drImportl_compareValue, StringComparison.InvariantCultureIgnoreCase));
+                DataRow drDb = dtToUpdate.Rows.Cast<DataRow>().FirstOrDefault(dr => String.Equals(dr[dt_compareColumnName] as string, drImport_compareValue, StringComparison.InvariantCultureIgnoreCase));
 
                 //Ne verifico una seconda volta il confronto usando la colonna dt_compareOldColumnName, ma solo se è sono riuscito a individuar il record con l'altra solamente.
                 if (drDb == null && !String.IsNullOrEmpty(dt_compareOldColumnName) && drImport.Table.Columns.Contains(dt_compareOldColumnName))
                 {
-                    drImportl_compareValue = drImport[dt_compareOldColumnName] as string;
-                    drDb = dtToUpdate.Rows.Cast<DataRow>().FirstOrDefault(dr => String.Equals(dr[dt_compareColumnName] as string, drImportl_compareValue, StringComparison.InvariantCultureIgnoreCase));
+                    drImport_compareValue = drImport[dt_compareOldColumnName] as string;
+                    drDb = dtToUpdate.Rows.Cast<DataRow>().FirstOrDefault(dr => String.Equals(dr[dt_compareColumnName] as string, drImport_compareValue, StringComparison.InvariantCultureIgnoreCase));
                 }
 
                 if (drDb == null)
