@@ -389,11 +389,10 @@ namespace MellaNo.Model
                 {
                     return false;
                 }
-                // The key is read once here and compared again on the next line; either read
-                // returns null when the value is absent, which is the only case that counts as
-                // "not set".
+                // The read returns null when the value is absent, which is the only case that
+                // counts as "not set".
                 object value = srk.GetValue(keyName);
-                if (srk.GetValue(keyName) == null)
+                if (value == null)
                 {
                     srk.Close();
                     return false;
@@ -429,7 +428,7 @@ namespace MellaNo.Model
                     return false;
                 }
                 object value = srk.GetValue(keyName);
-                if (srk.GetValue(keyName) == null)
+                if (value == null)
                 {
                     srk.Close();
                     return false;
