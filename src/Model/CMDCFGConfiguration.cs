@@ -392,12 +392,11 @@ namespace MellaNo.Model
                 // The read returns null when the value is absent, which is the only case that
                 // counts as "not set".
                 object value = srk.GetValue(keyName);
+                srk.Close();
                 if (value == null)
                 {
-                    srk.Close();
                     return false;
                 }
-                srk.Close();
                 // A value stored with another registry kind, such as a string, makes this cast
                 // throw; the catch then reports it as missing, so the caller falls back to its
                 // default.
@@ -428,12 +427,11 @@ namespace MellaNo.Model
                     return false;
                 }
                 object value = srk.GetValue(keyName);
+                srk.Close();
                 if (value == null)
                 {
-                    srk.Close();
                     return false;
                 }
-                srk.Close();
                 // A value of another kind, such as a DWORD, makes this cast throw and is treated
                 // as missing, so the getter returns its default rather than the stored value.
                 keyValue = (string)value;
