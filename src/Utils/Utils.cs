@@ -119,7 +119,7 @@ namespace MellaNo.Utils
                     // ("a","bc"), or a null and an empty string, produce different keys.
                     object value = dr[pColumnNames[n]];
                     hashKeyBuilder.Append(value == DBNull.Value ? -1 : value.ToString().Length).Append(':').Append(value);
-                    newRow[pColumnNames[n]] = dr[pColumnNames[n]];
+                    newRow[pColumnNames[n]] = value;
                 } //for: n
 
                 if (!hashTable.ContainsKey(hashKeyBuilder.ToString()))
