@@ -1,5 +1,6 @@
 using System;
 using MellaNo.EVDEVANSoap;
+using MellaNo.KMSWS;
 using OBDAVIO.Data.WS.Helpers;
 
 namespace MellaNo
@@ -23,6 +24,19 @@ namespace MellaNo
                 ErrorDescription = response.ErrorDescription,
                 Result = response.Result
             };
+        }
+        /// <summary>
+        /// Makes one call on a new SecureWS, disposed afterwards, and converts its reply; the
+        /// entity bases load, save and delete through it.
+        /// </summary>
+        internal static OBDAVIO.Data.WS.Helpers.CMDWSXResponse CallService(Func<SecureWS, MellaNo.EVDEVANSoap.CMDWSXResponse> func)
+        {
+            MellaNo.EVDEVANSoap.CMDWSXResponse response;
+            using (var ws = new SecureWS())
+            {
+                response = func(ws);
+            }
+            return response.ConvertResponse();
         }
     }
 }

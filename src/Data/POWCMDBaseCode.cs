@@ -14,34 +14,16 @@ namespace MellaNo.Data
 
         protected bool load(Func<SecureWS, EVDEVANSoap.CMDWSXResponse> loadFunc)
         {
-            return base.load(() =>
-            {
-                MellaNo.EVDEVANSoap.CMDWSXResponse response;
-                using (var ws = new SecureWS())
-                {
-                    response = loadFunc(ws);
-                }
-                return response.ConvertResponse();
-            });
+            return base.load(() => PezzoUtils.CallService(loadFunc));
         }
 
         protected override CMDWSXResponse saveEntity()
         {
-            MellaNo.EVDEVANSoap.CMDWSXResponse response;
-            using (var ws = new SecureWS())
-            {
-                response = saveEntity(ws);
-            }
-            return response.ConvertResponse();
+            return PezzoUtils.CallService(saveEntity);
         }
         protected override CMDWSXResponse deleteEntity()
         {
-            MellaNo.EVDEVANSoap.CMDWSXResponse response;
-            using (var ws = new SecureWS())
-            {
-                response = deleteEntity(ws);
-            }
-            return response.ConvertResponse();
+            return PezzoUtils.CallService(deleteEntity);
         }
 
         public bool Delete(string code)

@@ -13,26 +13,16 @@ namespace MellaNo.Data
 
         protected bool load(Func<SecureWS, EVDEVANSoap.CMDWSXResponse> loadFunc)
         {
-            return base.load(() => call(loadFunc));
+            return base.load(() => PezzoUtils.CallService(loadFunc));
         }
 
         protected override CMDWSXResponse saveEntity()
         {
-            return call(saveEntity);
+            return PezzoUtils.CallService(saveEntity);
         }
         protected override CMDWSXResponse deleteEntity()
         {
-            return call(deleteEntity);
-        }
-
-        private static CMDWSXResponse call(Func<SecureWS, EVDEVANSoap.CMDWSXResponse> func)
-        {
-            MellaNo.EVDEVANSoap.CMDWSXResponse response;
-            using (var ws = new SecureWS())
-            {
-                response = func(ws);
-            }
-            return response.ConvertResponse();
+            return PezzoUtils.CallService(deleteEntity);
         }
 
         protected abstract EVDEVANSoap.CMDWSXResponse saveEntity(SecureWS ws);
